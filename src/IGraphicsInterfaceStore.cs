@@ -44,4 +44,6 @@ public interface IGraphicsInterfaceStore
     IScreenRecordingController GetScreenRecordingInterface();
 
     IExplodeController GetExplodeInterface();
+
+    IAssets GetAssets();
 }
