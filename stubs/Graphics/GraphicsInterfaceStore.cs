@@ -36,8 +36,8 @@ public sealed class GraphicsInterfaceStore : IGraphicsInterfaceStore, ISceneCont
 
     public ISceneController GetSceneController() => this;
     public IFocusController GetFocusInterface() => this;
-    public ISelectionController GetSelectionInterface(DataReference model) => GetModelSelection(model);
-    public IHighlightController GetHighlightInterface(DataReference model) => GetModelSelection(model);
+    public ISelectionController GetSelectionInterface(DataReference model) => GetOrAdd(_selections, model);
+    public IHighlightController GetHighlightInterface(DataReference model) => GetOrAdd(_selections, model);
     public IVisibilityController GetVisibilityInterface() => this;
     public IAnimationManager GetAnimationManager() => this;
     public IViewFilterController GetViewFilterInterface() => this;
@@ -50,14 +50,14 @@ public sealed class GraphicsInterfaceStore : IGraphicsInterfaceStore, ISceneCont
     public IExplodeController GetExplodeInterface() => this;
     public IAssets GetAssets() => this;
 
-    private ModelSelection GetModelSelection(DataReference model)
+    private static T GetOrAdd<T>(Dictionary<DataReference, T> byModel, DataReference model) where T : new()
     {
-        if (!_selections.TryGetValue(model, out var selection))
+        if (!byModel.TryGetValue(model, out var value))
         {
-            selection = new ModelSelection();
-            _selections.Add(model, selection);
+            value = new T();
+            byModel.Add(model, value);
         }
-        return selection;
+        return value;
     }
 
     // Scene
@@ -89,7 +89,7 @@ public sealed class GraphicsInterfaceStore : IGraphicsInterfaceStore, ISceneCont
 
     public void ToggleVisibility(DataReference model, IEnumerable<IWrapReference> references)
     {
-        var hidden = GetHidden(model);
+        var hidden = GetOrAdd(_hidden, model);
         foreach (var reference in references)
         {
             if (!hidden.Remove(reference)) hidden.Add(reference);
@@ -98,19 +98,9 @@ public sealed class GraphicsInterfaceStore : IGraphicsInterfaceStore, ISceneCont
 
     public void SetVisibility(DataReference model, IEnumerable<IWrapReference> show, IEnumerable<IWrapReference> hide)
     {
-        var hidden = GetHidden(model);
+        var hidden = GetOrAdd(_hidden, model);
         hidden.ExceptWith(show);
         hidden.UnionWith(hide);
-    }
-
-    private HashSet<IWrapReference> GetHidden(DataReference model)
-    {
-        if (!_hidden.TryGetValue(model, out var hidden))
-        {
-            hidden = new HashSet<IWrapReference>();
-            _hidden.Add(model, hidden);
-        }
-        return hidden;
     }
 
     // Animation
@@ -120,7 +110,7 @@ public sealed class GraphicsInterfaceStore : IGraphicsInterfaceStore, ISceneCont
     public bool IsAnimationPaused() => _animationState == AnimationState.Paused;
     public void Stop() => _animationState = AnimationState.Stopped;
     public bool IsAnimationStopped() => _animationState == AnimationState.Stopped;
-    public void Reset() => _animationState = AnimationState.Stopped;
+    public void Reset() => Stop();
     public bool DoObjectsSupportBeingAnimatedTogether(IEnumerable<UserObject> userObjects) => userObjects.Any();
     public bool AreObjectsReadyToAnimate(IEnumerable<UserObject> userObjects) => userObjects.Any();
 
@@ -166,13 +156,13 @@ public sealed class GraphicsInterfaceStore : IGraphicsInterfaceStore, ISceneCont
 
     // Volume variables: the variable of each physics reference
     public void SetScalarColorVariable(DataReference solvePhysicsDataRef, ResultMetadataDTO variable, string displayName) =>
-        _variables[solvePhysicsDataRef] = displayName;
+        SetVariable(solvePhysicsDataRef, displayName);
 
     public void SetVectorComponentColorVariable(DataReference solvePhysicsDataRef, ResultMetadataDTO variable,
-        uint componentIndex, string displayName) => _variables[solvePhysicsDataRef] = displayName;
+        uint componentIndex, string displayName) => SetVariable(solvePhysicsDataRef, displayName);
 
     public void SetVectorField(DataReference solvePhysicsDataRef, ResultMetadataDTO variable, string displayName) =>
-        _variables[solvePhysicsDataRef] = displayName;
+        SetVariable(solvePhysicsDataRef, displayName);
 
     // Volume plane: nothing moves it here
     public void SubscribeToPlaneTransformationEvents(DataReference solvePhysicsDataRef)
